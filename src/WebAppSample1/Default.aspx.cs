@@ -39,7 +39,7 @@ namespace CodeDeploySample
         protected void Page_Load(object sender, EventArgs e) { }
         protected void btn_submit_Click(object sender, EventArgs e)
         {
-            Response.Write("Successfully Submited " + HttpUtility.HtmlEncode(txt_name.Text) + " " + HttpUtility.HtmlEncode(txt_email.Text) + "");
+            Response.Write("Successfully Submited " + HttpUtility.HtmlEncode(txt_name.Text) + " " + HttpUtility.HtmlEncode(txt_email.Text));
         }
     }
 }
